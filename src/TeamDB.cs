@@ -48,8 +48,9 @@ namespace ASB
             // Set Whitespace handling
             xml.WhitespaceHandling = WhitespaceHandling.None;
 
-            // Read to first Flight element
-            while (xml.Name != "Flight")
+            // Read to first Flight element; a file with none, such as a saved empty list, ends
+            // the read with no flights.
+            while (xml.Name != "Flight" && !xml.EOF)
                 xml.Read();
 
             // Loop through Flights
