@@ -169,7 +169,7 @@ namespace ASB
 
             Graphics graphics = e.Graphics;
             flightFont = scoreForm.flightFontDialog.Font;
-            // A new brush is created on every paint and is not disposed here.
+            // A new brush is created on every paint and is disposed at its end.
             SolidBrush flightBrush = new SolidBrush(scoreForm.flightColorDialog.Color);
 
             circleFont = scoreForm.circleFontDialog.Font;
@@ -364,6 +364,9 @@ namespace ASB
                 graphics.DrawString(score4Text, teamFont, teamBrush, x, y);
 
             }
+            flightBrush.Dispose();
+            circleBrush.Dispose();
+            teamBrush.Dispose();
         }
 
         /// <summary>

@@ -43,81 +43,88 @@ namespace ASB
 
             // Open Database XML file for reading
             XmlTextReader xml = new XmlTextReader(path);
-            // Do not resolve external resources
-            xml.XmlResolver = null;
-            // Set Whitespace handling
-            xml.WhitespaceHandling = WhitespaceHandling.None;
-
-            // Read to first Flight element; a file with none, such as a saved empty list, ends
-            // the read with no flights.
-            while (xml.Name != "Flight" && !xml.EOF)
-                xml.Read();
-
-            // Loop through Flights
-            while (xml.Name == "Flight")
+            try
             {
-                // The parameterless constructor leaves the circle list empty; only the circles
-                // found in the file are added.
-                f = new Flight();               // New Flight Object
-                f.circles = new ArrayList();    // New Array of Circle Objects
-                xml.ReadStartElement("Flight"); // Read Flight Element
+                // Do not resolve external resources
+                xml.XmlResolver = null;
+                // Set Whitespace handling
+                xml.WhitespaceHandling = WhitespaceHandling.None;
 
-                // Retrieve Flight Name
-                f.flightName = xml.ReadElementString("FlightName");
-
-                // Loop through Circles
-                while (xml.Name != "Circle")
+                // Read to first Flight element; a file with none, such as a saved empty list, ends
+                // the read with no flights.
+                while (xml.Name != "Flight" && !xml.EOF)
                     xml.Read();
-                // Circles are read until the next element is not a Circle, so a flight may hold
-                // any number of them.
-                while (xml.Name == "Circle")
-                {
-                    // The parameterless Circle has four empty team slots; the loop below fills
-                    // every one of them.
-                    c = new Circle();               // New Circle Object
-                    xml.ReadStartElement("Circle"); // Read Circle Element
 
-                    // Retrieve Circle Name
-                    c.circleName = xml.ReadElementString("CircleName");
-                    // Retrieve Display Scores Boolean
-                    c.displayScores = Convert.ToBoolean(xml.ReadElementString("DisplayScores"));
-                    
-                    // The circle is added before its teams are read; because it is held by
-                    // reference, the teams filled in later still appear in the flight.
-                    f.circles.Add(c);   // Add Circle Object to ArrayList
-                    // Loop through Teams
-                    for (int i = 0; i < 4; i++)
+                // Loop through Flights
+                while (xml.Name == "Flight")
+                {
+                    // The parameterless constructor leaves the circle list empty; only the circles
+                    // found in the file are added.
+                    f = new Flight();               // New Flight Object
+                    f.circles = new ArrayList();    // New Array of Circle Objects
+                    xml.ReadStartElement("Flight"); // Read Flight Element
+
+                    // Retrieve Flight Name
+                    f.flightName = xml.ReadElementString("FlightName");
+
+                    // Loop through Circles; a flight with none stops on its own end element, so the
+                    // next flight's circles are not taken.
+                    while (xml.Name != "Circle" && xml.Name != "Flight")
+                        xml.Read();
+                    // Circles are read until the next element is not a Circle, so a flight may hold
+                    // any number of them.
+                    while (xml.Name == "Circle")
                     {
-                        // Exactly four Team elements and exactly twelve TeamScore elements are
-                        // expected, in this order. A missing element makes the read throw, and a
-                        // non-number fails in Convert.
-                        t = new Team();                     // New Team Object
-                        xml.ReadStartElement("Team");       // Read Team Element
-                        // Read Team Name
-                        t.name = xml.ReadElementString("TeamName");
-                        // Read Team Color
-                        t.color = Convert.ToChar(xml.ReadElementString("TeamColor"));
-                        // Read Team Week Scores
-                        for (int j = 0; j < 12; j++)
-                            t.setScore( j, Convert.ToInt32(xml.ReadElementString("TeamScore")));
-                        // Store Team Object in Circle
-                        c.teams[i] = t;
-                        // Closes Team. Any extra child after the twelfth score makes this call
-                        // throw.
-                        xml.ReadEndElement();
-                    }
-                    // Closes Circle, which leaves the reader on the next Circle or on the end of
-                    // the Flight.
-                    xml.ReadEndElement();
+                        // The parameterless Circle has four empty team slots; the loop below fills
+                        // every one of them.
+                        c = new Circle();               // New Circle Object
+                        xml.ReadStartElement("Circle"); // Read Circle Element
+
+                        // Retrieve Circle Name
+                        c.circleName = xml.ReadElementString("CircleName");
+                        // Retrieve Display Scores Boolean
+                        c.displayScores = Convert.ToBoolean(xml.ReadElementString("DisplayScores"));
                     
+                        // The circle is added before its teams are read; because it is held by
+                        // reference, the teams filled in later still appear in the flight.
+                        f.circles.Add(c);   // Add Circle Object to ArrayList
+                        // Loop through Teams
+                        for (int i = 0; i < 4; i++)
+                        {
+                            // Exactly four Team elements and exactly twelve TeamScore elements are
+                            // expected, in this order. A missing element makes the read throw, and a
+                            // non-number fails in Convert.
+                            t = new Team();                     // New Team Object
+                            xml.ReadStartElement("Team");       // Read Team Element
+                            // Read Team Name
+                            t.name = xml.ReadElementString("TeamName");
+                            // Read Team Color
+                            t.color = Convert.ToChar(xml.ReadElementString("TeamColor"));
+                            // Read Team Week Scores
+                            for (int j = 0; j < 12; j++)
+                                t.setScore( j, Convert.ToInt32(xml.ReadElementString("TeamScore")));
+                            // Store Team Object in Circle
+                            c.teams[i] = t;
+                            // Closes Team. Any extra child after the twelfth score makes this call
+                            // throw.
+                            xml.ReadEndElement();
+                        }
+                        // Closes Circle, which leaves the reader on the next Circle or on the end of
+                        // the Flight.
+                        xml.ReadEndElement();
+                    
+                    }
+                    // Closes Flight. The outer loop stops once the next element is no longer Flight.
+                    xml.ReadEndElement();
+                    flights.Add(f);
                 }
-                // Closes Flight. The outer loop stops once the next element is no longer Flight.
-                xml.ReadEndElement();
-                flights.Add(f);
             }
-            // The reader is closed only on the normal path; an exception above leaves the file
-            // open.
-            xml.Close();
+            finally
+            {
+                // The reader is closed on every path, so a file that fails to read is not left
+                // open.
+                xml.Close();
+            }
             // Return ArrayList of Flights
             return flights;
         }
@@ -134,67 +141,74 @@ namespace ASB
         {
             // Create XML TextWrite
             XmlTextWriter xml = new XmlTextWriter(path, Encoding.UTF8);
-            // Indenting only affects the layout of the file; the reader above skips whitespace, so
-            // it reads the output the same way.
-            xml.Formatting = Formatting.Indented;
-            // Open Document
-            xml.WriteStartDocument();
-            // Open main element
-            xml.WriteStartElement("Flights");
-
-            Flight f = null;
-            Circle c = null;
-            Team t = null;
-            // The element order must match GetFlights exactly, because that method reads elements
-            // by position, not by name lookup.
-            for (int i = 0; i < flights.Count; i++)
+            try
             {
-                f = (Flight)flights[i];     // Retrieve Flight Object
-                xml.WriteStartElement("Flight");    // Flight Element
+                // Indenting only affects the layout of the file; the reader above skips whitespace, so
+                // it reads the output the same way.
+                xml.Formatting = Formatting.Indented;
+                // Open Document
+                xml.WriteStartDocument();
+                // Open main element
+                xml.WriteStartElement("Flights");
 
-                // Flight Name
-                xml.WriteElementString("FlightName",f.flightName); // Flight Name
-
-                for (int j = 0; j < f.circles.Count; j++)
+                Flight f = null;
+                Circle c = null;
+                Team t = null;
+                // The element order must match GetFlights exactly, because that method reads elements
+                // by position, not by name lookup.
+                for (int i = 0; i < flights.Count; i++)
                 {
-                    c = (Circle)f.circles[j];   // Retrieve Circle Object
-                    xml.WriteStartElement("Circle"); // Circle Element
+                    f = (Flight)flights[i];     // Retrieve Flight Object
+                    xml.WriteStartElement("Flight");    // Flight Element
 
-                    // Circle Name
-                    xml.WriteElementString("CircleName",c.circleName);
-                    // Display Score Boolean
-                    xml.WriteElementString("DisplayScores", c.displayScores.ToString());
-                    // Team
-                    for (int k = 0; k < 4; k++)
+                    // Flight Name
+                    xml.WriteElementString("FlightName",f.flightName); // Flight Name
+
+                    for (int j = 0; j < f.circles.Count; j++)
                     {
-                        // Every circle must have four non-null teams; an empty slot would throw
-                        // here.
-                        t = c.teams[k]; // Retrieve Team Object
-                        xml.WriteStartElement("Team"); // Team Element
+                        c = (Circle)f.circles[j];   // Retrieve Circle Object
+                        xml.WriteStartElement("Circle"); // Circle Element
 
-                        // Team Name
-                        xml.WriteElementString("TeamName", t.name);
-                        // Color
-                        xml.WriteElementString("TeamColor", t.color.ToString());
-                        // Scores
-                        for (int m = 0; m < 12; m++)
-                            xml.WriteElementString("TeamScore", t.getScore(m).ToString());
+                        // Circle Name
+                        xml.WriteElementString("CircleName",c.circleName);
+                        // Display Score Boolean
+                        xml.WriteElementString("DisplayScores", c.displayScores.ToString());
+                        // Team
+                        for (int k = 0; k < 4; k++)
+                        {
+                            // Every circle must have four non-null teams; an empty slot would throw
+                            // here.
+                            t = c.teams[k]; // Retrieve Team Object
+                            xml.WriteStartElement("Team"); // Team Element
 
-                        // Closes Team.
+                            // Team Name
+                            xml.WriteElementString("TeamName", t.name);
+                            // Color
+                            xml.WriteElementString("TeamColor", t.color.ToString());
+                            // Scores
+                            for (int m = 0; m < 12; m++)
+                                xml.WriteElementString("TeamScore", t.getScore(m).ToString());
+
+                            // Closes Team.
+                            xml.WriteEndElement();
+                        }
+
+                        // Closes Circle.
                         xml.WriteEndElement();
                     }
-
-                    // Closes Circle.
+                
+                    // Closes Flight.
                     xml.WriteEndElement();
                 }
-                
-                // Closes Flight.
+                // End main element
                 xml.WriteEndElement();
             }
-            // End main element
-            xml.WriteEndElement();
-            // Close writes out the remaining closing tags and releases the file.
-            xml.Close();
+            finally
+            {
+                // Close writes out the remaining closing tags and releases the file, also when
+                // a write above throws.
+                xml.Close();
+            }
         }
 
         #endregion
