@@ -59,14 +59,10 @@ namespace ASB
         /// </summary>
         public void clearAll()
         {
-            Team t;
             // Scores are hidden again after clearing.
             displayScores = false;
             for (int i = 0; i < 4; i++)
-            {
-                t = teams[i];
-                t.clearAll();
-            }
+                teams[i].clearAll();
             // Team.clearAll keeps the color, so the defaults are set again here.
             teams[0].color = 'R';
             teams[1].color = 'G';
